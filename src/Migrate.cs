@@ -18,8 +18,8 @@ namespace Sellerix.Authorization.Web.DAL.Migrations
             where T : DbMigrationsConfiguration, new()
         {
             var dbMigrator=new DbMigrator(new T());
-            // When nothing is pending, Update is skipped and the migrator does no further work.
-            if (dbMigrator.GetPendingMigrations().Any())
+            // Update is skipped only when nothing is pending and automatic migrations are off.
+            if (dbMigrator.GetPendingMigrations().Any() || dbMigrator.Configuration.AutomaticMigrationsEnabled)
                 dbMigrator.Update();
         }
     }
